@@ -52,19 +52,19 @@ namespace MelteRel.Core
         public static string ConvertToGBString(ulong size)
         {
             float totexit = 1024.0F;
-            // Example: 1610612736 bytes gives "1.5 GB", while zero gives only " GB".
-            return ((float)size / totexit / totexit / totexit).ToString("###.##") + " GB";
+            // Example: 1610612736 bytes gives "1.5 GB", and zero gives "0 GB".
+            return ((float)size / totexit / totexit / totexit).ToString("0.##") + " GB";
         }
 
         public static string ConvertToMString(ulong size)
         {
             float totexit = 1024.0F;
-            return ((float)size / totexit / totexit).ToString("###.##") + " MB";
+            return ((float)size / totexit / totexit).ToString("0.##") + " MB";
         }
 
         public static string ConvertToByteString(ulong size)
         {
-            return size.ToString("###,###") + " 字节";
+            return size.ToString("#,##0") + " 字节";
         }
 
         

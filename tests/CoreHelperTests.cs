@@ -44,6 +44,10 @@ namespace MelteRel.Core.Tests
                 Assert.Equal("1.5 GB", CoreHelper.ConvertToGBString(1610612736));
                 Assert.Equal("1.5 MB", CoreHelper.ConvertToMString(1572864));
                 Assert.Equal("1,234,567 字节", CoreHelper.ConvertToByteString(1234567));
+                Assert.Equal("0.5 GB", CoreHelper.ConvertToGBString(536870912));
+                Assert.Equal("0 GB", CoreHelper.ConvertToGBString(0));
+                Assert.Equal("0 MB", CoreHelper.ConvertToMString(0));
+                Assert.Equal("0 字节", CoreHelper.ConvertToByteString(0));
             }
             finally
             {
