@@ -51,15 +51,15 @@ namespace MelteRel.Core
 
         public static string ConvertToGBString(ulong size)
         {
-            float totexit = 1024.0F;
+            float unit = 1024.0F;
             // Example: 1610612736 bytes gives "1.5 GB", and zero gives "0 GB".
-            return ((float)size / totexit / totexit / totexit).ToString("0.##") + " GB";
+            return ((float)size / unit / unit / unit).ToString("0.##") + " GB";
         }
 
         public static string ConvertToMString(ulong size)
         {
-            float totexit = 1024.0F;
-            return ((float)size / totexit / totexit).ToString("0.##") + " MB";
+            float unit = 1024.0F;
+            return ((float)size / unit / unit).ToString("0.##") + " MB";
         }
 
         public static string ConvertToByteString(ulong size)
