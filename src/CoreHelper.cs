@@ -53,13 +53,13 @@ namespace MelteRel.Core
         {
             float unit = 1024.0F;
             // Example: 1610612736 bytes gives "1.5 GB", and zero gives "0 GB".
-            return ((float)size / unit / unit / unit).ToString("0.##") + " GB";
+            return (size / unit / unit / unit).ToString("0.##") + " GB";
         }
 
         public static string ConvertToMString(ulong size)
         {
             float unit = 1024.0F;
-            return ((float)size / unit / unit).ToString("0.##") + " MB";
+            return (size / unit / unit).ToString("0.##") + " MB";
         }
 
         public static string ConvertToByteString(ulong size)
